@@ -14,9 +14,9 @@ public class Chekpoint : MonoBehaviour
         // component.
         if (other.gameObject.CompareTag("Player"))
         {
-            ((Respawn)other.GetComponent(typeof(Respawn))).checkPointX = (int)this.transform.position.x;
-            ((Respawn)other.GetComponent(typeof(Respawn))).checkPointY = (int)this.transform.position.y;
-            ((Respawn)other.GetComponent(typeof(Respawn))).checkPointZ = (int)this.transform.position.z;
+            ((Respawn)other.GetComponent(typeof(Respawn))).checkPointX = this.transform.position.x;
+            ((Respawn)other.GetComponent(typeof(Respawn))).checkPointY = this.transform.position.y;
+            ((Respawn)other.GetComponent(typeof(Respawn))).checkPointZ = this.transform.position.z;
         }
     }
 

@@ -4,9 +4,9 @@ using UnityEngine;
 [Serializable]
 public class Respawn : MonoBehaviour
 {
-    public int checkPointX;
-    public int checkPointY;
-    public int checkPointZ;
+    public float checkPointX;
+    public float checkPointY;
+    public float checkPointZ;
 
     public Respawn()
     {
@@ -19,9 +19,9 @@ public class Respawn : MonoBehaviour
         {
             float value;
             UnityEngine.Vector3 positionY;
-            int targetX;
+            float targetX;
             UnityEngine.Vector3 positionX;
-            int targetZ;
+            float targetZ;
             UnityEngine.Vector3 positionZ;
             positionY = this.transform.position;
             // Half a unit up, so checkPointY 4 puts the player at 4.5.

@@ -13,16 +13,16 @@ public class GameTests
     }
 
     [Fact]
-    public void PlayerKeepsLastCheckpointCutToWholeNumbersOtherTagStoresNone()
+    public void PlayerKeepsLastCheckpointOtherTagStoresNone()
     {
-        Assert.Equal("30 -1.5 5 asleep", Run("Player", "-11", "12.7,4.2,-3.9", "30.9,-2.5,5"));
+        Assert.Equal("30.9 -2 5 asleep", Run("Player", "-11", "12.7,4.2,-3.9", "30.9,-2.5,5"));
         Assert.Equal("0 0.5 0 asleep", Run("Enemy", "-11", "12.7,4.2,-3.9"));
     }
 
     [Fact]
     public void BelowMinusTenMovesOntoCheckpointHalfUpAsleepAtMinusTenNothing()
     {
-        Assert.Equal("12 4.5 -3 asleep", Run("Player", "-10.5", "12.7,4.2,-3.9"));
+        Assert.Equal("12.7 4.7 -3.9 asleep", Run("Player", "-10.5", "12.7,4.2,-3.9"));
         Assert.Equal("12.7 -10 -3.9", Run("Player", "-10", "12.7,4.2,-3.9"));
     }
 }
